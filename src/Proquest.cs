@@ -126,10 +126,9 @@ namespace torlalio
             }
             else
             {
-                myEntry = myEntry + " ";
                 if (page.Text != "")
                 {
-                    myEntry = myEntry + page.Text;
+                    myEntry = myEntry + " " + page.Text;
 
                     if (page2.Text != "")
                     {
@@ -258,8 +257,15 @@ namespace torlalio
             // Index 0 of monthof2 is "Jan.", not a blank choice. comboBox1 is not reset, so the
             // title style survives a clear.
             monthof2.SelectedIndex = 0;
-            
 
+            // Under MLA 2009 the hidden site, city and state keep the single space that Load
+            // gave them, so that validateEntry still accepts the form.
+            if (MainMenu.standard.Equals("MLA 2009"))
+            {
+                state.Text = " ";
+                city.Text = " ";
+                site.Text = " ";
+            }
         }
 
 
