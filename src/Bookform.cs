@@ -208,8 +208,7 @@ namespace torlalio
         /// <param name="control">the control</param>
         /// <param name="caption">text of the label</param>
         /// <param name="column">0 for the left column, 1 for the right</param>
-        /// <returns>the label</returns>
-        private Label Place(Control control, string caption, int column)
+        private void Place(Control control, string caption, int column)
         {
             int row = this.rows[column]++;
             Label label = new Label();
@@ -220,7 +219,26 @@ namespace torlalio
             control.TabIndex = 1 + (50 * column) + row;
             this.Controls.Add(label);
             this.Controls.Add(control);
-            return label;
+            this.Arrange();
+        }
+
+        /// <summary>
+        /// Puts the style choice at the end of the right column, and the buttons and preview below
+        /// the longer column
+        /// </summary>
+        private void Arrange()
+        {
+            this.label11.Location = new Point(260, 72 + (41 * this.rows[1]));
+            this.comboBox1.Location = new Point(263, 89 + (41 * this.rows[1]));
+            this.comboBox1.TabIndex = 51 + this.rows[1];
+            int y = 84 + (41 * Math.Max(this.rows[0], this.rows[1] + 1));
+            this.PreviewButton.Location = new Point(31, y);
+            this.AddButton.Location = new Point(149, y);
+            this.ClearButton.Location = new Point(267, y);
+            this.label9.Location = new Point(31, y + 40);
+            this.preview.Location = new Point(31, y + 58);
+            this.CopyButton.Location = new Point(447, y + 80);
+            this.ClientSize = new Size(511, y + 148);
         }
 
         /// <summary>
@@ -266,17 +284,6 @@ namespace torlalio
         /// <param name="e">default parameter</param>
         private void BookformLoad(object sender, EventArgs e)
         {
-            // The style choice ends the right column, and the buttons and preview go below the
-            // longer column.
-            this.label11 = this.Place(this.comboBox1, "Style for title:", 1);
-            int y = 84 + (41 * Math.Max(this.rows[0], this.rows[1]));
-            this.PreviewButton.Location = new Point(31, y);
-            this.AddButton.Location = new Point(149, y);
-            this.ClearButton.Location = new Point(267, y);
-            this.label9.Location = new Point(31, y + 40);
-            this.preview.Location = new Point(31, y + 58);
-            this.CopyButton.Location = new Point(447, y + 80);
-            this.ClientSize = new Size(511, y + 148);
             this.label8.Text = this.Text;
 
             this.comboBox1.SelectedIndex = 0;
@@ -387,6 +394,7 @@ namespace torlalio
             this.label8 = new Label();
             this.label9 = new Label();
             this.label10 = new Label();
+            this.label11 = new Label();
             this.comboBox1 = new ComboBox();
             this.preview = new RichTextBox();
             this.PreviewButton = new Button();
@@ -402,8 +410,8 @@ namespace torlalio
 
             // label10
             this.label10.ForeColor = Color.MidnightBlue;
-            this.label10.Location = new Point(130, 48);
-            this.label10.Size = new Size(249, 13);
+            this.label10.Location = new Point(105, 48);
+            this.label10.Size = new Size(300, 15);
             this.label10.Text = "White fields are required. Gray fields are optional.";
             this.label10.TextAlign = ContentAlignment.TopCenter;
 
@@ -412,6 +420,10 @@ namespace torlalio
             this.comboBox1.Items.AddRange(new object[] { "Underline", "Italic" });
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.Size = new Size(118, 21);
+
+            // label11
+            this.label11.Size = new Size(178, 15);
+            this.label11.Text = "Style for title:";
 
             // PreviewButton
             this.PreviewButton.Name = "PreviewButton";
@@ -462,6 +474,8 @@ namespace torlalio
             this.BackColor = Color.FromArgb(255, 255, 192);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label10);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.PreviewButton);
             this.Controls.Add(this.AddButton);
             this.Controls.Add(this.ClearButton);
@@ -471,6 +485,7 @@ namespace torlalio
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Padding = new Padding(2);
             this.Load += new EventHandler(this.BookformLoad);
+            this.Arrange();
             this.ResumeLayout(false);
         }
 

@@ -78,7 +78,7 @@ namespace torlalio
                 this.document.SelectedText = "\n";
             }
 
-            this.Text = "Works Cited - " + (!docIsOpen ? "no document open" : isModified ? "unsaved changes" : "document saved");
+            this.Text = "Works Cited - " + (!docIsOpen ? "no document open" : isModified ? "unsaved changes" : "document open");
         }
 
         /// <summary>

@@ -141,7 +141,7 @@ namespace torlalio.Tests
             Assert.StartsWith("{\\rtf", rtf);
             Assert.Contains("\\ul Spring Sale\\ul0", rtf);
             Assert.False(MainMenu.isModified);
-            Assert.Equal("Works Cited - document saved", this.Main.Text);
+            Assert.Equal("Works Cited - document open", this.Main.Text);
         }
 
         [Fact]
