@@ -289,7 +289,7 @@ namespace torlalio
             this.comboBox1.SelectedIndex = 0;
             this.preview.DetectUrls = false;
 
-            // if the document isnt open, then no need to allow add button to be pressed
+            // Adding needs an open document.
             this.AddButton.Enabled = MainMenu.docIsOpen;
 
             // Under MLA 2009 italics is forced and the choice is hidden.

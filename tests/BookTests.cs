@@ -94,7 +94,7 @@ namespace torlalio.Tests
         }
 
         [Fact]
-        public void EmptyRequiredFieldShowsTheErrorAndClearEmptiesTheForm()
+        public void EmptyRequiredFieldShowsTheErrorThenCopyAndClear()
         {
             this.Menu("newItem");
             Form book = this.Book("anthology");
@@ -106,6 +106,8 @@ namespace torlalio.Tests
             Assert.Empty(MainMenu.entries);
             Fill(book, "publisher=Beacon");
             Click(book, "PreviewButton");
+            Click(book, "CopyButton");
+            Assert.Contains("Doe, Jane A., comp.", (string)Clipboard.GetDataObject().GetData(DataFormats.Rtf));
             Click(book, "ClearButton");
             Assert.All(book.Controls.OfType<TextBox>(), box => Assert.Equal(string.Empty, box.Text));
             Assert.Equal("ed.", ((ComboBox)Find(book, "role")).SelectedItem);
