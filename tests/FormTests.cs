@@ -26,6 +26,14 @@ namespace torlalio.Tests
             get { return Get<RichTextBox>(this.Main, "document"); }
         }
 
+        private void AddWebadToANewDocument()
+        {
+            this.Menu("newItem");
+            Form webad = this.Open("webadItem");
+            Fill(webad, Webad);
+            Click(webad, "AddButton");
+        }
+
         [Fact]
         public void ArtPreviewsAndAddsToANewDocument()
         {
@@ -130,10 +138,7 @@ namespace torlalio.Tests
         [Fact]
         public void SaveWritesTheDocumentAsRtf()
         {
-            this.Menu("newItem");
-            Form webad = this.Open("webadItem");
-            Fill(webad, Webad);
-            Click(webad, "AddButton");
+            this.AddWebadToANewDocument();
             SaveAs = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".rtf");
             this.Menu("saveItem");
             string rtf = File.ReadAllText(SaveAs);
@@ -147,10 +152,7 @@ namespace torlalio.Tests
         [Fact]
         public void LeavingAModifiedDocumentAsksToSave()
         {
-            this.Menu("newItem");
-            Form webad = this.Open("webadItem");
-            Fill(webad, Webad);
-            Click(webad, "AddButton");
+            this.AddWebadToANewDocument();
             Assert.Equal("Save document", this.Menu("newItem", DialogResult.Cancel));
             Assert.Single(MainMenu.entries);
             Assert.Equal("Save document", Answer(this.Main.Close, DialogResult.Cancel));
