@@ -56,9 +56,6 @@ namespace torlalio.Tests
             this.Menu("newItem");
             Form proquest = this.Open("proquestItem");
             Fill(proquest, Proquest);
-            // Mono's RichTextBox drops a character where the form's own loop, writing one
-            // character at a time, wraps a line: one line holds the whole entry.
-            Preview(proquest).Width = 3000;
             Click(proquest, "PreviewButton");
             string entry = "Doe, Jane A. \"Rivers.\" [u]River Review[/u]. 12 Mar. 2008. Db. Main Library, Boston, MA. 5 Jan. 2010 <http://example.com/r>. ";
             Assert.Equal(entry.Replace("[u]", string.Empty).Replace("[/u]", string.Empty), Preview(proquest).Text);

@@ -56,7 +56,16 @@ namespace torlalio.Tests
         {
             Form[] before = this.Main.MdiChildren;
             this.Menu(item);
-            return this.Main.MdiChildren.Except(before).Single();
+            Form form = this.Main.MdiChildren.Except(before).Single();
+
+            // Mono's RichTextBox misplaces a character where a form's own loop, writing one
+            // character at a time, wraps a line: the previews keep each entry on one line.
+            foreach (RichTextBox preview in form.Controls.Find("preview", true))
+            {
+                preview.WordWrap = false;
+            }
+
+            return form;
         }
 
         /// <summary>Opens a book form from Cite > Book... and the link of the given name.</summary>
