@@ -315,6 +315,11 @@ namespace torlalio
             Clipboard.SetDataObject(d);
         }
 
+        // The preview's fonts are made once and shared, since each font holds a GDI handle.
+        private static readonly Font italicMarkup = new Font("Times", 12, FontStyle.Italic);
+        private static readonly Font underlineMarkup = new Font("Times", 12, FontStyle.Underline);
+        private static readonly Font regularMarkup = new Font("Times", 12, FontStyle.Regular);
+
         /// <summary>
         /// Formats the entry and displays in Preview Panel
         /// </summary>
@@ -328,10 +333,7 @@ namespace torlalio
             bool isCommand = false;
             bool endCommand = false;
             char lastSwitch = 'i';
-
-            Font italicMarkup = new Font("Times", 12, FontStyle.Italic);
-            Font underlineMarkup = new Font("Times", 12, FontStyle.Underline);
-            Font regularMarkup = new Font("Times", 12, FontStyle.Regular);
+            Font commandFont = regularMarkup;
 
             if (this.validateEntry())
             {
@@ -351,6 +353,8 @@ namespace torlalio
                     if (character == '[')
                     {
                         isCommand = true;
+                        lastSwitch = '[';
+                        commandFont = this.preview.SelectionFont;
                     }
                     else if (isCommand && character == '/')
                     {
@@ -365,8 +369,9 @@ namespace torlalio
                         else
                         {
                             this.preview.SelectionFont = italicMarkup;
-                            lastSwitch = 'i';
                         }
+
+                        lastSwitch = 'i';
                     }
                     else if (isCommand && character == 'u')
                     {
@@ -377,8 +382,9 @@ namespace torlalio
                         else
                         {
                             this.preview.SelectionFont = underlineMarkup;
-                            lastSwitch = 'u';
                         }
+
+                        lastSwitch = 'u';
                     }
                     else if (isCommand && character == ']')
                     {
@@ -387,24 +393,24 @@ namespace torlalio
                     }
                     else
                     {
-                        // Reached when a marker holds some other character. The marker state is
-                        // dropped and the following text goes back to the regular font.
+                        // Reached when a marker holds some other character. The bracket was an
+                        // ordinary one: it and the marker characters read after it are written as
+                        // typed, in the font in force before it.
                         if (isCommand && character != ']')
                         {
-                            // if was just an ordinary bracket, but ordinary commands.
+                            this.preview.SelectionFont = commandFont;
+                            this.preview.SelectedText += endCommand ? "[/" : "[";
                             if (lastSwitch == 'i')
                             {
-                                this.preview.SelectionFont = regularMarkup;
-                                this.preview.SelectedText += "[i";
+                                this.preview.SelectedText += "i";
                             }
-                            else
+                            else if (lastSwitch == 'u')
                             {
-                                this.preview.SelectionFont = regularMarkup;
-                                this.preview.SelectedText += "[u";
+                                this.preview.SelectedText += "u";
                             }
 
-                            this.preview.SelectionFont = regularMarkup;
                             isCommand = false;
+                            endCommand = false;
                         }
 
                         this.preview.SelectedText += character.ToString();

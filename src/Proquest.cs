@@ -372,6 +372,11 @@ namespace torlalio
         }
 
 
+        // Fonts to be used in preview panel, made once and shared, since each font holds a GDI handle
+        private static readonly Font italic = new Font("Times", 12, FontStyle.Italic);
+        private static readonly Font underline = new Font("Times", 12, FontStyle.Underline);
+        private static readonly Font normal = new Font("Times", 12);
+
         // Method to display sample entry in preview panel
         private void PreviewButtonClick(object sender, EventArgs e)
         {
@@ -379,11 +384,7 @@ namespace torlalio
             bool foundBracket = false;
             bool foundSlash = false;
             char found = 'i';
-
-            // Create font to be used in preview panel
-            Font italic = new Font("Times", 12, FontStyle.Italic);
-            Font underline = new Font("Times", 12, FontStyle.Underline);
-            Font normal = new Font("Times", 12);
+            Font bracketFont = normal;
 
             // Gather sample data and create entry
             if (validateEntry())
@@ -410,9 +411,11 @@ namespace torlalio
                     if (c == '[')
                     {
                         // A '[' switches to marker mode. The following '/', 'i' or 'u' is read as
-                        // marker text and not printed, and ']' ends marker mode. This holds for
-                        // any '[' in the entry, typed text included.
+                        // marker text and not printed unless another character follows, and ']'
+                        // ends marker mode. This holds for any '[' in the entry, typed text included.
                         foundBracket = true;
+                        found = '[';
+                        bracketFont = preview.SelectionFont;
                     }
 
                     // Set 1st and/or 2nd flag if chars are found
@@ -431,8 +434,8 @@ namespace torlalio
                         else
                         {
                             preview.SelectionFont = italic;
-                            found = 'i';
                         }
+                        found = 'i';
                     }
                     else if (foundBracket && c == 'u')
                     {
@@ -443,8 +446,8 @@ namespace torlalio
                         else
                         {
                             preview.SelectionFont = underline;
-                            found = 'u';
                         }
+                        found = 'u';
                     }
 
                     // Clear flags
@@ -455,22 +458,26 @@ namespace torlalio
                     }
                     else
                     {
+                        // The bracket opened no marker: it and the marker text read after it
+                        // are printed as typed, in the font in force before it.
                         if (foundBracket && c != ']')
                         {
+                            preview.SelectionFont = bracketFont;
+                            preview.SelectedText = preview.SelectedText + '[';
+                            if (foundSlash)
+                            {
+                                preview.SelectedText = preview.SelectedText + '/';
+                            }
                             if (found == 'i')
                             {
-                                preview.SelectionFont = normal;
-                                preview.SelectedText = preview.SelectedText + '[';
                                 preview.SelectedText = preview.SelectedText + 'i';
                             }
-                            else
+                            else if (found == 'u')
                             {
-                                preview.SelectionFont = normal;
-                                preview.SelectedText = preview.SelectedText + '[';
                                 preview.SelectedText = preview.SelectedText + 'u';
                             }
-                            preview.SelectionFont = normal;
                             foundBracket = false;
+                            foundSlash = false;
                         }
                         // Add text to preview panel
                         preview.SelectedText = preview.SelectedText + c.ToString();

@@ -193,14 +193,17 @@ namespace torlalio
 			Clipboard.SetDataObject(MyDataObject);
 		}
 		
+		// The preview's fonts, made once and shared, since each font holds a GDI handle.
+		private static readonly Font italicFont = new Font("Times", 12, FontStyle.Italic);
+		private static readonly Font underlineFont = new Font("Times", 12, FontStyle.Underline);
+		private static readonly Font regularFont = new Font("Times", 12, FontStyle.Regular);
+		
 		private void PreviewButtonClick(object sender, EventArgs e)
 		{
 			bool applySpecialTag = false;
 			bool endSpecialTag = false;
 			char whichTag = 'i';
-			Font italicFont = new Font("Times", 12, FontStyle.Italic);
-			Font underlineFont = new Font("Times", 12, FontStyle.Underline);
-			Font regularFont = new Font("Times", 12, FontStyle.Regular);
+			Font tagFont = regularFont;
 			
 			if (validateEntry()) {
 				makeEntry();
@@ -212,10 +215,13 @@ namespace torlalio
 				preview.SelectedText = "";
 				
 				// Each '[' starts a marker, '/' marks it as closing, 'i' or 'u' switches the font,
-				// and ']' ends the marker. Marker characters are never written to the preview.
+				// and ']' ends the marker. Marker characters are written to the preview only when
+				// another character follows them, as the '[' was then an ordinary one.
 				foreach (char entryChar in myEntry) {
 					if (entryChar == '[') {
 						applySpecialTag = true;
+						whichTag = '[';
+						tagFont = preview.SelectionFont;
 					} else if (applySpecialTag && entryChar == '/') {
 						endSpecialTag = true;
 					} else if (applySpecialTag && entryChar == 'i') {
@@ -223,29 +229,31 @@ namespace torlalio
 							preview.SelectionFont = regularFont;
 						} else {
 							preview.SelectionFont = italicFont;
-							whichTag = 'i';
 						}
+						whichTag = 'i';
 					} else if (applySpecialTag && entryChar == 'u') {
 						if (endSpecialTag) {
 							preview.SelectionFont = regularFont;
 						} else {
 							preview.SelectionFont = underlineFont;
-							whichTag = 'u';
 						}
+						whichTag = 'u';
 					} else if (applySpecialTag && entryChar == ']') {
 						applySpecialTag = false;
 						endSpecialTag = false;
 					} else {
+						// A '[' that opened no marker is written as typed, with the marker
+						// characters read after it, in the font in force before it.
 						if (applySpecialTag && entryChar != ']') {
+							preview.SelectionFont = tagFont;
+							preview.SelectedText += endSpecialTag ? "[/" : "[";
 							if (whichTag == 'i') {
-								preview.SelectionFont = regularFont;
-								preview.SelectedText += "[i";
-							} else {
-								preview.SelectionFont = regularFont;
-								preview.SelectedText += "[u";
+								preview.SelectedText += "i";
+							} else if (whichTag == 'u') {
+								preview.SelectedText += "u";
 							}
-							preview.SelectionFont = regularFont;
 							applySpecialTag = false;
+							endSpecialTag = false;
 						}
 						preview.SelectedText += entryChar.ToString();
 					}
