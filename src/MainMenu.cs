@@ -81,6 +81,11 @@ namespace torlalio
             this.Text = "Works Cited - " + (!docIsOpen ? "no document open" : isModified ? "unsaved changes" : "document open");
         }
 
+        // The entries' fonts are made once and shared, since each font holds a GDI handle.
+        private static readonly Font italic = new Font("Times", 12, FontStyle.Italic);
+        private static readonly Font underline = new Font("Times", 12, FontStyle.Underline);
+        private static readonly Font regular = new Font("Times", 12, FontStyle.Regular);
+
         /// <summary>
         /// Writes an entry at the caret of a rich text box, its [u]/[i] markers turned into fonts
         /// </summary>
@@ -89,20 +94,20 @@ namespace torlalio
         public static void WriteEntry(RichTextBox box, string entry)
         {
             int start = box.SelectionStart;
-            Font font = new Font("Times", 12, FontStyle.Regular);
+            Font font = regular;
             foreach (string part in Regex.Split(entry, @"(\[/?[iu]\])"))
             {
                 switch (part)
                 {
                     case "[i]":
-                        font = new Font("Times", 12, FontStyle.Italic);
+                        font = italic;
                         break;
                     case "[u]":
-                        font = new Font("Times", 12, FontStyle.Underline);
+                        font = underline;
                         break;
                     case "[/i]":
                     case "[/u]":
-                        font = new Font("Times", 12, FontStyle.Regular);
+                        font = regular;
                         break;
                     default:
                         // The font is set on the written text, since a caret takes none under Mono.
