@@ -33,7 +33,7 @@ namespace torlalio
 
 		private LinkLabel reference;
 
-		private LinkLabel intri;
+		private LinkLabel introduction;
 
 		private LinkLabel multivolume;
 
@@ -52,7 +52,7 @@ namespace torlalio
 			this.InitializeComponent();
 		}
 
-		private void LinkLabel2LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void AnthologyLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Anthology anthology = new Anthology();
 			anthology.MdiParent = Program.myForm;
@@ -136,7 +136,7 @@ namespace torlalio
 			signedref.Show();
 		}
 
-		private void IntriLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void IntroductionLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Introduction introduction = new Introduction();
 			introduction.MdiParent = Program.myForm;
@@ -202,7 +202,7 @@ namespace torlalio
 			this.authoreditor = new LinkLabel();
 			this.editionnotfirst = new LinkLabel();
 			this.reference = new LinkLabel();
-			this.intri = new LinkLabel();
+			this.introduction = new LinkLabel();
 			this.multivolume = new LinkLabel();
 			this.pre1900 = new LinkLabel();
 			this.repub = new LinkLabel();
@@ -211,7 +211,7 @@ namespace torlalio
 			this.label1 = new Label();
 			this.pictureBox1 = new PictureBox();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.oneauthor.Location = new Point(148, 78);
 			this.oneauthor.Name = "oneauthor";
 			this.oneauthor.Size = new Size(145, 19);
@@ -225,7 +225,7 @@ namespace torlalio
 			this.anthology.TabIndex = 1;
 			this.anthology.TabStop = true;
 			this.anthology.Text = "Anthology or compilation";
-			this.anthology.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabel2LinkClicked);
+			this.anthology.LinkClicked += new LinkLabelLinkClickedEventHandler(this.AnthologyLinkClicked);
 			this.corporate.Location = new Point(148, 59);
 			this.corporate.Name = "corporate";
 			this.corporate.Size = new Size(145, 19);
@@ -296,13 +296,13 @@ namespace torlalio
 			this.reference.TabStop = true;
 			this.reference.Text = "Entry in a reference book";
 			this.reference.LinkClicked += new LinkLabelLinkClickedEventHandler(this.ReferenceLinkClicked);
-			this.intri.Location = new Point(307, 97);
-			this.intri.Name = "intri";
-			this.intri.Size = new Size(154, 23);
-			this.intri.TabIndex = 12;
-			this.intri.TabStop = true;
-			this.intri.Text = "Intro./Prologue/Epilogue, etc.";
-			this.intri.LinkClicked += new LinkLabelLinkClickedEventHandler(this.IntriLinkClicked);
+			this.introduction.Location = new Point(307, 97);
+			this.introduction.Name = "introduction";
+			this.introduction.Size = new Size(154, 23);
+			this.introduction.TabIndex = 12;
+			this.introduction.TabStop = true;
+			this.introduction.Text = "Intro./Prologue/Epilogue, etc.";
+			this.introduction.LinkClicked += new LinkLabelLinkClickedEventHandler(this.IntroductionLinkClicked);
 			this.multivolume.Location = new Point(307, 116);
 			this.multivolume.Name = "multivolume";
 			this.multivolume.Size = new Size(145, 19);
@@ -350,35 +350,35 @@ namespace torlalio
 			this.pictureBox1.Size = new Size(99, 102);
 			this.pictureBox1.TabIndex = 19;
 			this.pictureBox1.TabStop = false;
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-			base.AutoScaleMode = AutoScaleMode.Font;
-			base.ClientSize = new Size(502, 231);
-			base.Controls.Add(this.pictureBox1);
-			base.Controls.Add(this.label1);
-			base.Controls.Add(this.workinanth);
-			base.Controls.Add(this.translation);
-			base.Controls.Add(this.repub);
-			base.Controls.Add(this.pre1900);
-			base.Controls.Add(this.multivolume);
-			base.Controls.Add(this.intri);
-			base.Controls.Add(this.reference);
-			base.Controls.Add(this.editionnotfirst);
-			base.Controls.Add(this.authoreditor);
-			base.Controls.Add(this.twoeditors);
-			base.Controls.Add(this.oneeditor);
-			base.Controls.Add(this.anonymous);
-			base.Controls.Add(this.fourauthors);
-			base.Controls.Add(this.threeauthors);
-			base.Controls.Add(this.twoauthors);
-			base.Controls.Add(this.corporate);
-			base.Controls.Add(this.anthology);
-			base.Controls.Add(this.oneauthor);
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.ClientSize = new Size(502, 231);
+			this.Controls.Add(this.pictureBox1);
+			this.Controls.Add(this.label1);
+			this.Controls.Add(this.workinanth);
+			this.Controls.Add(this.translation);
+			this.Controls.Add(this.repub);
+			this.Controls.Add(this.pre1900);
+			this.Controls.Add(this.multivolume);
+			this.Controls.Add(this.introduction);
+			this.Controls.Add(this.reference);
+			this.Controls.Add(this.editionnotfirst);
+			this.Controls.Add(this.authoreditor);
+			this.Controls.Add(this.twoeditors);
+			this.Controls.Add(this.oneeditor);
+			this.Controls.Add(this.anonymous);
+			this.Controls.Add(this.fourauthors);
+			this.Controls.Add(this.threeauthors);
+			this.Controls.Add(this.twoauthors);
+			this.Controls.Add(this.corporate);
+			this.Controls.Add(this.anthology);
+			this.Controls.Add(this.oneauthor);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
-			base.Name = "Bookmenu";
+			this.Name = "Bookmenu";
 			this.Text = "Cite a book";
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-			base.ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace torlalio.Tests
             yield return Row("authoreditor", "Doe, Jane A. [u]Rivers[/u]. Ed. John B. Smith. Boston: Beacon, 2001. ", jane, Smith("editor"), Rivers);
             yield return Row("editionnotfirst", "Doe, Jane A. [u]Rivers[/u]. 2nd ed. Boston: Beacon, 2001. ", jane, new[] { "edition=2nd" }, Rivers);
             yield return Row("reference", "Doe, Jane A. \"Otters.\" [u]Animal Encyclopedia[/u]. 3rd ed. 2001. ", jane, new[] { "entry=Otters", "title=Animal Encyclopedia", "edition=3rd", "year=2001" });
-            yield return Row("intri", "Doe, Jane A. Introduction. [u]Rivers[/u]. By John B. Smith. Boston: Beacon, 2001. v-xii. ", People("writer", "Jane", "A", "Doe"), Smith("bookauthor"), new[] { "page=v", "page2=xii" }, Rivers);
+            yield return Row("introduction", "Doe, Jane A. Introduction. [u]Rivers[/u]. By John B. Smith. Boston: Beacon, 2001. v-xii. ", People("writer", "Jane", "A", "Doe"), Smith("bookauthor"), new[] { "page=v", "page2=xii" }, Rivers);
             yield return Row("multivolume", "Doe, Jane A. [u]Rivers[/u]. 3 vols. Boston: Beacon, 2001. ", jane, new[] { "volumes=3" }, Rivers);
             yield return Row("pre1900", "Doe, Jane A. [u]Rivers[/u]. Boston, 1851. ", jane, new[] { "title=Rivers", "city=Boston", "year=1851" });
             yield return Row("repub", "Doe, Jane A. [u]Rivers[/u]. 1851. Boston: Beacon, 2001. ", jane, new[] { "firstYear=1851" }, Rivers);
