@@ -108,11 +108,11 @@ namespace torlalio
 		private bool validateEntry()
 		{
 			
-			if ((company.Text == "" || dayof2.Text == "" || monthof2.Text == "" || yearof2.Text == "")) {
+			if (company.Text == "" || dayof2.Text == "" || monthof2.Text == "" || yearof2.Text == "") {
 				
 				MessageBox.Show("Please enter all required items. White form fields need a value, while gray fields are optional.", "Error: Required items left blank");
 				return false;
-			} else if ((address.Text == "http://" && MainMenu.standard.Equals("MLA"))) {
+			} else if (address.Text == "http://" && MainMenu.standard.Equals("MLA")) {
 				
 				MessageBox.Show("Web address required in MLA 2nd edition.", "Error: Required items left blank");
 				return false;
@@ -188,9 +188,9 @@ namespace torlalio
 			// SelectedRtf only returns the selection, so the whole preview is selected first.
 			// Copying as RTF keeps the italic or underline.
 			preview.SelectAll();
-			DataObject MyDataObject = new DataObject();
-			MyDataObject.SetData(DataFormats.Rtf, preview.SelectedRtf);
-			Clipboard.SetDataObject(MyDataObject);
+			DataObject dataObject = new DataObject();
+			dataObject.SetData(DataFormats.Rtf, preview.SelectedRtf);
+			Clipboard.SetDataObject(dataObject);
 		}
 		
 		// The preview's fonts, made once and shared, since each font holds a GDI handle.
