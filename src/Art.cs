@@ -286,7 +286,7 @@ namespace torlalio
                 try
                 {
                     MainMenu.entries.Add(this.myEntry);
-                    MainMenu.isModified = true; // the documed is modified, save dialog would appear upon exit or new.
+                    MainMenu.isModified = true; // the document is modified, save dialog would appear upon exit or new.
                     MainMenu.displayStatus();
                     MessageBox.Show("Entry has been added to the document.", "Success");
                 }
@@ -310,7 +310,7 @@ namespace torlalio
             this.preview.SelectAll();
 
             DataObject d = new DataObject();
-            d.SetData(System.Windows.Forms.DataFormats.Rtf, this.preview.SelectedRtf);
+            d.SetData(DataFormats.Rtf, this.preview.SelectedRtf);
             // Only the RTF format is placed on the clipboard.
             Clipboard.SetDataObject(d);
         }

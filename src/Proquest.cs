@@ -271,7 +271,7 @@ namespace torlalio
 
         // Occurs when form loads. 
         // Sets drop-down boxes to first items
-        // Prevents ULRs from being clickable in preview panel
+        // Prevents URLs from being clickable in preview panel
         private void ProquestLoad(object sender, EventArgs e)
         {
             // Set drop-down boxes to first item
@@ -284,7 +284,7 @@ namespace torlalio
 
             // Just slightly enhance the user interface by disabling "Add to document" 
             // button if no document is open. We first assume that the button should start
-            // the session disbled, and then set to enabled if the document is open.
+            // the session disabled, and then set to enabled if the document is open.
             AddButton.Enabled = false;
             if (MainMenu.docIsOpen)
             {
@@ -348,7 +348,7 @@ namespace torlalio
                     MainMenu.isModified = true;
                     MainMenu.displayStatus();
 
-                    // Display message to cofirm success of operation
+                    // Display message to confirm success of operation
                     MessageBox.Show("Entry has been added to the document.", "Success");
                 }
                 catch
